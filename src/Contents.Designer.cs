@@ -42,7 +42,7 @@ namespace Rimamo
             this.chkStat.Name = "chkStat";
             this.chkStat.Size = new System.Drawing.Size(18, 18);
             this.chkStat.TabIndex = 0;
-            this.chkStat.CheckedChanged += new System.EventHandler(this.chkStat_CheckedChanged);
+            this.chkStat.Click += new System.EventHandler(this.chkStat_Click);
             // 
             // lblTitle
             // 

@@ -23,7 +23,7 @@ namespace Rimamo
             FindForm().Controls.Add(new DetailData(Parent, this, Tag.ToString(), ConstantsValue.MODE_UPD));
         }
 
-        private void chkStat_CheckedChanged(object sender, EventArgs e)
+        private void chkStat_Click(object sender, EventArgs e)
         {
             //チェックボックスの状態を保存
             Utility.SetData(ConstantsValue.INI_PATH, Tag.ToString(), ConstantsValue.INI_STAT, chkStat.Checked ? "1" : "0");

@@ -184,7 +184,7 @@ namespace Rimamo.Tests
         public void Status_CheckBoxWritesIt_AndSavedEditKeepsIt()
         {
             Start(NOTES);
-            ((CheckBox)Rows()[1].Controls["chkStat"]).Checked = true;
+            Click(Rows()[1].Controls["chkStat"]);
             Assert.Equal("Status=1", Lines()[9]);
 
             Click(Rows()[1]);
