@@ -14,14 +14,14 @@ namespace Rimamo
         /// <summary>セクション名をファイルの順に返す。ファイルが無ければ空</summary>
         public static string[] GetSection(string _path)
         {
-            return ReadLines(_path).Where(IsSection).Select(str => str.Trim().Trim('[', ']')).ToArray();
+            return ReadLines(_path).Select(SectionName).Where(str => str != null).ToArray();
         }
 
         /// <summary>値を返す。ファイル・セクション・キーが無ければ""</summary>
         public static string GetData(string _path, string _section, string _key)
         {
             List<string> lst = ReadLines(_path);
-            int iStart = lst.FindIndex(str => str.Trim() == "[" + _section + "]");
+            int iStart = lst.FindIndex(str => SectionName(str) == _section);
             for (int i = iStart + 1; iStart >= 0 && i < lst.Count && !IsSection(lst[i]); i++)
             {
                 if (lst[i].StartsWith(_key + "=")) return lst[i].Substring(_key.Length + 1);
@@ -33,7 +33,7 @@ namespace Rimamo
         public static void SetData(string _path, string _section, string _key, string _value)
         {
             List<string> lst = ReadLines(_path);
-            int iStart = lst.FindIndex(str => str.Trim() == "[" + _section + "]");
+            int iStart = lst.FindIndex(str => SectionName(str) == _section);
             //セクションが無ければ末尾に作成
             if (iStart < 0)
             {
@@ -62,9 +62,16 @@ namespace Rimamo
             return File.Exists(_path) ? File.ReadAllLines(_path, Encoding.UTF8).ToList() : new List<string>();
         }
 
+        /// <summary>"[名前]"の行なら名前、それ以外はnull</summary>
+        static string SectionName(string _line)
+        {
+            string str = _line.Trim();
+            return (str.Length >= 2 && str.StartsWith("[") && str.EndsWith("]")) ? str.Substring(1, str.Length - 2) : null;
+        }
+
         static bool IsSection(string _line)
         {
-            return _line.Trim().StartsWith("[") && _line.Trim().EndsWith("]");
+            return SectionName(_line) != null;
         }
         #endregion
 
