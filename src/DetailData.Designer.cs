@@ -41,7 +41,7 @@ namespace Rimamo
             this.lblDate = new System.Windows.Forms.Label();
             this.cmbSelect = new System.Windows.Forms.ComboBox();
             this.label2 = new System.Windows.Forms.Label();
-            this.txtContants = new System.Windows.Forms.TextBox();
+            this.txtContents = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.ttDetail = new System.Windows.Forms.ToolTip(this.components);
             this.pnlMenu.SuspendLayout();
@@ -154,16 +154,16 @@ namespace Rimamo
             this.label2.Text = "タイトル";
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // txtContants
+            // txtContents
             // 
-            this.txtContants.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
+            this.txtContents.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) 
             | AnchorStyles.Left) 
             | AnchorStyles.Right)));
-            this.txtContants.Location = new System.Drawing.Point(6, 114);
-            this.txtContants.Multiline = true;
-            this.txtContants.Name = "txtContants";
-            this.txtContants.Size = new System.Drawing.Size(248, 186);
-            this.txtContants.TabIndex = 3;
+            this.txtContents.Location = new System.Drawing.Point(6, 114);
+            this.txtContents.Multiline = true;
+            this.txtContents.Name = "txtContents";
+            this.txtContents.Size = new System.Drawing.Size(248, 186);
+            this.txtContents.TabIndex = 3;
             // 
             // label3
             // 
@@ -180,7 +180,7 @@ namespace Rimamo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.Controls.Add(this.label3);
-            this.Controls.Add(this.txtContants);
+            this.Controls.Add(this.txtContents);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.cmbSelect);
             this.Controls.Add(this.lblDate);
@@ -205,7 +205,7 @@ namespace Rimamo
         private Label lblDate;
         private ComboBox cmbSelect;
         private System.Windows.Forms.Label label2;
-        private TextBox txtContants;
+        private TextBox txtContents;
         private System.Windows.Forms.Label lblUpdate;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.ToolTip ttDetail;

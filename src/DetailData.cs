@@ -97,7 +97,7 @@ namespace Rimamo
                 txtTitle.Text = "";
 
                 //内容の初期化
-                txtContants.Text = "";
+                txtContents.Text = "";
             }
             //違っていたら
             else if (strMode == ConstantsValue.MODE_UPD)
@@ -113,7 +113,7 @@ namespace Rimamo
                 txtTitle.Text = Utility.GetData(ConstantsValue.INI_PATH, strSection, ConstantsValue.INI_TITL);
                 // Line breaks are stored as "|" and turned back here, so a "|" typed into the body
                 // comes back as a line break.
-                txtContants.Text = Utility.GetData(ConstantsValue.INI_PATH, strSection, ConstantsValue.INI_CONS).Replace("|", Environment.NewLine);
+                txtContents.Text = Utility.GetData(ConstantsValue.INI_PATH, strSection, ConstantsValue.INI_CONS).Replace("|", Environment.NewLine);
             }
             #endregion
 
@@ -208,7 +208,7 @@ namespace Rimamo
             // note always gets "0".
             Utility.SetData(ConstantsValue.INI_PATH, Tag.ToString(), ConstantsValue.INI_STAT, blCheck ? "1" : "0");
             Utility.SetData(ConstantsValue.INI_PATH, Tag.ToString(), ConstantsValue.INI_TITL, txtTitle.Text);
-            Utility.SetData(ConstantsValue.INI_PATH, Tag.ToString(), ConstantsValue.INI_CONS, txtContants.Text.Replace(Environment.NewLine, "|"));
+            Utility.SetData(ConstantsValue.INI_PATH, Tag.ToString(), ConstantsValue.INI_CONS, txtContents.Text.Replace(Environment.NewLine, "|"));
             #endregion
 
             //モードが更新だったら

@@ -109,7 +109,7 @@ namespace Rimamo.Tests
 
             Find<ComboBox>("cmbSelect").SelectedIndex = 1;
             Find<TextBox>("txtTitle").Text = "Buy";
-            Find<TextBox>("txtContants").Text = "line1" + Environment.NewLine + "line2";
+            Find<TextBox>("txtContents").Text = "line1" + Environment.NewLine + "line2";
             Press(Find<Label>("lblUpdate"), "No");
             Assert.Equal(ini, File.ReadAllText(ConstantsValue.INI_PATH));
             Assert.False(Find<Panel>("pnlMain").Visible);
@@ -140,7 +140,7 @@ namespace Rimamo.Tests
             Assert.False(Find<Panel>("pnlMain").Visible);
             Assert.Equal("Editor", Find<ComboBox>("cmbSelect").SelectedItem);
             Assert.Equal("買い物", Find<TextBox>("txtTitle").Text);
-            Assert.Equal("牛乳" + Environment.NewLine + "卵", Find<TextBox>("txtContants").Text);
+            Assert.Equal("牛乳" + Environment.NewLine + "卵", Find<TextBox>("txtContents").Text);
 
             Find<TextBox>("txtTitle").Text = "買い物2";
             Press(Find<Label>("lblUpdate"), "Yes");
