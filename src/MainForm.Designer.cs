@@ -32,33 +32,33 @@ namespace Rimamo
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.pnlMainForm = new System.Windows.Forms.Panel();
             this.pnlMain = new System.Windows.Forms.Panel();
-            this.pnlList = new System.Windows.Forms.Panel();
             this.pnlMenu = new System.Windows.Forms.Panel();
             this.lblNew = new System.Windows.Forms.Label();
             this.ttMain = new System.Windows.Forms.ToolTip(this.components);
-            this.pnlMain.SuspendLayout();
+            this.pnlMainForm.SuspendLayout();
             this.pnlMenu.SuspendLayout();
             this.SuspendLayout();
             // 
+            // pnlMainForm
+            // 
+            this.pnlMainForm.Controls.Add(this.pnlMain);
+            this.pnlMainForm.Controls.Add(this.pnlMenu);
+            this.pnlMainForm.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.pnlMainForm.Location = new System.Drawing.Point(0, 0);
+            this.pnlMainForm.Name = "pnlMainForm";
+            this.pnlMainForm.Size = new System.Drawing.Size(260, 346);
+            this.pnlMainForm.TabIndex = 0;
+            // 
             // pnlMain
             // 
-            this.pnlMain.Controls.Add(this.pnlList);
-            this.pnlMain.Controls.Add(this.pnlMenu);
+            this.pnlMain.AutoScroll = true;
             this.pnlMain.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlMain.Location = new System.Drawing.Point(0, 0);
             this.pnlMain.Name = "pnlMain";
-            this.pnlMain.Size = new System.Drawing.Size(260, 346);
+            this.pnlMain.Size = new System.Drawing.Size(260, 309);
             this.pnlMain.TabIndex = 0;
-            // 
-            // pnlList
-            // 
-            this.pnlList.AutoScroll = true;
-            this.pnlList.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.pnlList.Location = new System.Drawing.Point(0, 0);
-            this.pnlList.Name = "pnlList";
-            this.pnlList.Size = new System.Drawing.Size(260, 309);
-            this.pnlList.TabIndex = 0;
             // 
             // pnlMenu
             // 
@@ -91,19 +91,19 @@ namespace Rimamo
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.GradientInactiveCaption;
             this.ClientSize = new System.Drawing.Size(260, 346);
-            this.Controls.Add(this.pnlMain);
+            this.Controls.Add(this.pnlMainForm);
             this.Font = new System.Drawing.Font("Monaco", 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             this.Name = "MainForm";
             this.Text = "Rimamo";
-            this.pnlMain.ResumeLayout(false);
+            this.pnlMainForm.ResumeLayout(false);
             this.pnlMenu.ResumeLayout(false);
             this.ResumeLayout(false);
         }
 
         #endregion
 
+        private System.Windows.Forms.Panel pnlMainForm;
         private System.Windows.Forms.Panel pnlMain;
-        private System.Windows.Forms.Panel pnlList;
         private System.Windows.Forms.Panel pnlMenu;
         private System.Windows.Forms.Label lblNew;
         private System.Windows.Forms.ToolTip ttMain;

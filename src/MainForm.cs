@@ -17,7 +17,7 @@ namespace Rimamo
         {
             InitializeComponent();
 
-            cMainForm = pnlMain;
+            cMainForm = pnlMainForm;
         }
 
         protected override void OnLoad(EventArgs e)
@@ -28,10 +28,10 @@ namespace Rimamo
             //セクションごとに一覧へ追加
             foreach (string str in Utility.GetSection(ConstantsValue.INI_PATH))
             {
-                pnlList.Controls.Add(new Contents(str));
+                pnlMain.Controls.Add(new Contents(str));
             }
 
-            Utility.SetBackColor(Utility.GetAllControl(pnlList));
+            Utility.SetBackColor(Utility.GetAllControl(pnlMain));
 
             Utility.ResumeLayoutAllControls(this);
         }
@@ -49,7 +49,7 @@ namespace Rimamo
 
             //一覧を隠して新規作成画面を表示
             Utility.SetControlVisible(cMainForm, false);
-            Controls.Add(new DetailData(pnlList));
+            Controls.Add(new DetailData(pnlMain));
 
             lblNew.BackColor = cl;
         }

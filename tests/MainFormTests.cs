@@ -42,7 +42,7 @@ namespace Rimamo.Tests
 
         Contents[] Rows()
         {
-            return Find<Panel>("pnlList").Controls.OfType<Contents>().ToArray();
+            return Find<Panel>("pnlMain").Controls.OfType<Contents>().ToArray();
         }
 
         string Title(Control _row)
@@ -112,11 +112,11 @@ namespace Rimamo.Tests
             Find<TextBox>("txtContents").Text = "line1" + Environment.NewLine + "line2";
             Press(Find<Label>("lblUpdate"), "No");
             Assert.Equal(ini, File.ReadAllText(ConstantsValue.INI_PATH));
-            Assert.False(Find<Panel>("pnlMain").Visible);
+            Assert.False(Find<Panel>("pnlMainForm").Visible);
 
             Press(Find<Label>("lblUpdate"), "Yes");
             Assert.Equal(new[] { "[8]", "Date=" + today, "Type=1", "Status=0", "Title=Buy", "Contents=line1|line2" }, Lines().Skip(6));
-            Assert.True(Find<Panel>("pnlMain").Visible);
+            Assert.True(Find<Panel>("pnlMainForm").Visible);
             Assert.Equal(new[] { "a", "b", "c", "Buy" }, Rows().Select(Title));
         }
 
@@ -137,7 +137,7 @@ namespace Rimamo.Tests
         {
             Start(NOTES);
             Click(Rows()[0].Controls["lblTitle"]);
-            Assert.False(Find<Panel>("pnlMain").Visible);
+            Assert.False(Find<Panel>("pnlMainForm").Visible);
             Assert.Equal("Editor", Find<ComboBox>("cmbSelect").SelectedItem);
             Assert.Equal("買い物", Find<TextBox>("txtTitle").Text);
             Assert.Equal("牛乳" + Environment.NewLine + "卵", Find<TextBox>("txtContents").Text);
@@ -160,7 +160,7 @@ namespace Rimamo.Tests
             Press(Find<Label>("lblDelete"), "Yes");
             Assert.Equal(new[] { "[3]", "Date=2026/12/02", "Type=0", "Status=0", "Title=Meeting", "Contents=x" }, Lines());
             Assert.Equal(new[] { "Meeting" }, Rows().Select(Title));
-            Assert.True(Find<Panel>("pnlMain").Visible);
+            Assert.True(Find<Panel>("pnlMainForm").Visible);
 
             Press(Find<Label>("lblNew"));
             Press(Find<Label>("lblDelete"), "Yes");
@@ -175,7 +175,7 @@ namespace Rimamo.Tests
             Click(Rows()[1]);
             Find<TextBox>("txtTitle").Text = "changed";
             Press(Find<Label>("lblCancel"));
-            Assert.True(Find<Panel>("pnlMain").Visible);
+            Assert.True(Find<Panel>("pnlMainForm").Visible);
             Assert.Empty(form.Controls.OfType<DetailData>());
             Assert.Equal(NOTES, File.ReadAllText(ConstantsValue.INI_PATH));
         }
